@@ -1,0 +1,7 @@
+namespace AppCore
+{
+    public enum AuthenticationProvider
+    {
+        Olo
+    }
+}

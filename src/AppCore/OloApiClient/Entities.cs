@@ -1,0 +1,11 @@
+namespace OloApiClient.Entities
+{
+    public enum OrderMode
+    {
+        OrderAhead
+    }
+
+    public enum DeliveryMode
+    {
+    }
+}
