@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using AppCore.Configuration;
 using Android.Content;
 using AppCoreUI.Droid.Configuration;
-using AppCore.ViewModels.Location;
 using AppCore.ViewModels.Feedback;
 using AppCore;
 using OloApiClient.Entities;
