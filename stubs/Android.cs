@@ -1,6 +1,7 @@
 // A plain stand-in for the Android SDK, the Android support library and MvvmCross's Android item
 // templates, which run only on a device: just the types and members this project uses.
 using System;
+using Android.Content;
 using Android.OS;
 using Android.Views;
 
@@ -8,6 +9,30 @@ namespace Android.Content
 {
     public class Context
     {
+    }
+}
+
+namespace Android.App
+{
+    public class Activity : Context
+    {
+        public string Title { get; set; }
+
+        protected virtual void OnCreate(Bundle savedInstanceState)
+        {
+        }
+
+        /// <summary>
+        /// Calls OnCreate, as Android does when it starts the activity.
+        /// </summary>
+        public void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ActivityAttribute : Attribute
+    {
+        public bool MainLauncher { get; set; }
+        public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
     }
 }
 
